@@ -1,0 +1,8 @@
+using Melnevia.Chat.Abstraction.Base;
+
+namespace Chat.Model.Messages;
+
+/// <summary>
+/// Carries no fields of its own beyond those inherited from BasePayload.
+/// </summary>
+public class ListOfConversationsRequest : BasePayload;
